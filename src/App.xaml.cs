@@ -1,0 +1,6 @@
+namespace WpfApplication {
+    using System.Windows;
+
+    public partial class App : Application {
+    }
+}
