@@ -1,0 +1,8 @@
+namespace DomainClasses
+{
+    public class Topic
+    {
+        public int Id { get; set; }
+        public string Name { get; set; }
+    }
+}
