@@ -38,9 +38,11 @@ namespace WpfApplication
             // a Source, so their TwoWay bindings have no object to write into.
             scr.Title = titleTextBox.Text;
             scr.Description = descriptionTextBox.Text;
-            // The as-cast leaves Topic null when no list item is selected.
+            // The as-cast leaves Topic null when no list item is selected; then there is no
+            // topic id, and nothing is saved.
             scr.Topic = topicListBox.SelectedItem as Topic;
-            repo.SaveNewScreencastWithTopicId(scr, (int) topicListBox.SelectedValue);
+            if (topicListBox.SelectedValue is int topicId)
+                repo.SaveNewScreencastWithTopicId(scr, topicId);
         }
     }
 }
